@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+
+namespace Clang.Ast
+{
+  public interface IDeclContext
+  {
+    IEnumerable<Decl> Decls { get; }
+
+    IDeclContext Parent { get; }
+  }
+}

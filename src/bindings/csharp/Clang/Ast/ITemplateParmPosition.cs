@@ -1,0 +1,6 @@
+namespace Clang.Ast
+{
+  public interface ITemplateParmPosition
+  {
+  }
+}

@@ -1,0 +1,8 @@
+namespace Clang.Ast
+{
+  public enum VisitKind
+  {
+    Enter,
+    Leave
+  }
+}
