@@ -15,11 +15,14 @@ namespace Clang.Tests
     {
       Isolated.Run(() =>
       {
-        var result = Isolated.Parse("@interface Base @end\n@interface Shape : Base @end\n", tu =>
+        var result = Isolated.Parse("void function(void);\n@interface Base @end\n@interface Shape : Base @end\n", tu =>
         {
+          // a declaration of a kind that the library has no class for is left out
+          Assert.DoesNotContain(null, tu.Decls);
           var shape = tu.Decls<ObjCInterfaceDecl>().Single(decl => decl.Name == "Shape");
           Assert.Equal(DeclKind.ObjCInterface, shape.Kind);
           Assert.Equal("Shape", shape.ToString());
+          Assert.Equal(AccessSpecifier.None, shape.Access);
           Assert.Same(tu, shape.DeclContext);
           Assert.Same(tu, shape.Parent);
           Assert.Same(tu, shape.TranslationUnit);

@@ -50,7 +50,7 @@ static int RunClang(MonoObject *driver, MonoArray *args, MonoString *astOutputPa
   auto database = tooling::FixedCompilationDatabase::loadFromCommandLine(argc, argv.data(), error);
   if (!database)
   {
-    llvm::errs() << "error: " << (error.empty() ? "no '--' in the arguments" : error) << "\n";
+    llvm::errs() << "error: " << error << "\n";
     return 1;
   }
   std::vector<std::string> sources(arguments.begin() + 1, arguments.begin() + argc);

@@ -26,14 +26,6 @@ struct NativeEnumerator
   int32_t count;
 };
 
-// Clang.Ast.PresumedLoc
-struct ManagedPresumedLoc
-{
-  MonoString *fileName;
-  uint32_t line;
-  uint32_t column;
-};
-
 template <typename T = Decl>
 static T *DeclOf(MonoObject *self)
 {
@@ -454,15 +446,14 @@ static uint32_t SourceManager_GetExpansionLoc(MonoObject *self, uint32_t locatio
   return sourceManager->getExpansionLoc(SourceLocation::getFromRawEncoding(location)).getRawEncoding();
 }
 
-static ManagedPresumedLoc SourceManager_GetPresumedLoc(MonoObject *self, uint32_t location)
+// The file name, or null where the location has no presumed location
+static MonoString *SourceManager_GetPresumedLocInternal(MonoObject *self, uint32_t location, uint32_t *line, uint32_t *column)
 {
   auto *sourceManager = static_cast<SourceManager *>(GetHandle(self));
   PresumedLoc presumedLoc = sourceManager->getPresumedLoc(SourceLocation::getFromRawEncoding(location));
-  if (presumedLoc.isInvalid())
-  {
-    return ManagedPresumedLoc();
-  }
-  return ManagedPresumedLoc { NewString(presumedLoc.getFilename()), presumedLoc.getLine(), presumedLoc.getColumn() };
+  *line = presumedLoc.isValid() ? presumedLoc.getLine() : 0;
+  *column = presumedLoc.isValid() ? presumedLoc.getColumn() : 0;
+  return presumedLoc.isValid() ? NewString(presumedLoc.getFilename()) : nullptr;
 }
 
 void RegisterAstInternalCalls()
@@ -534,5 +525,5 @@ void RegisterAstInternalCalls()
   ADD_INTERNAL_CALL("Clang.Ast.Module::GetParent", Module_GetParent);
   ADD_INTERNAL_CALL("Clang.Ast.AstContext::GetSourceManager", AstContext_GetSourceManager);
   ADD_INTERNAL_CALL("Clang.Ast.SourceManager::GetExpansionLoc", SourceManager_GetExpansionLoc);
-  ADD_INTERNAL_CALL("Clang.Ast.SourceManager::GetPresumedLoc", SourceManager_GetPresumedLoc);
+  ADD_INTERNAL_CALL("Clang.Ast.SourceManager::GetPresumedLocInternal", SourceManager_GetPresumedLocInternal);
 }

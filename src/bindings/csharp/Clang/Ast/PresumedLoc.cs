@@ -11,6 +11,13 @@ namespace Clang.Ast
 
     private readonly uint column;
 
+    internal PresumedLoc(string fileName, uint line, uint column)
+    {
+      this.fileName = fileName;
+      this.line = line;
+      this.column = column;
+    }
+
     public string FileName
     {
       get { return fileName; }

@@ -19,6 +19,13 @@ namespace Clang.Ast
     public extern SourceLocation GetExpansionLoc(SourceLocation location);
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-    public extern PresumedLoc GetPresumedLoc(SourceLocation location);
+    private extern string GetPresumedLocInternal(SourceLocation location, out uint line, out uint column);
+
+    public PresumedLoc GetPresumedLoc(SourceLocation location)
+    {
+      uint line, column;
+      var fileName = GetPresumedLocInternal(location, out line, out column);
+      return new PresumedLoc(fileName, line, column);
+    }
   }
 }
