@@ -1,12 +1,13 @@
 #include "InternalCalls.h"
 
+#include <mono/metadata/attrdefs.h>
 #include <mono/metadata/image.h>
 
 int GetManagedEnumValue(const char *enumName, const char *memberName)
 {
   MonoClass *klass = mono_class_from_name(mono_image_loaded("Clang"), "Clang.Ast", enumName);
   MonoClassField *field = mono_class_get_field_from_name(klass, memberName);
-  if (field == nullptr || !(mono_field_get_flags(field) & 0x40 /* FIELD_ATTRIBUTE_LITERAL */))
+  if (field == nullptr || !(mono_field_get_flags(field) & MONO_FIELD_ATTR_LITERAL))
   {
     return -1;
   }
