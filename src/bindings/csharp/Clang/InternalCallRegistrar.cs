@@ -3,7 +3,7 @@ namespace Clang
   static class InternalCallRegistrar
   {
     // The native library, libClangNative.so beside Clang.dll
-    internal const string NativeLibrary = "ClangNative";
+    private const string NativeLibrary = "ClangNative";
 
     private static bool registered;
 
