@@ -194,6 +194,8 @@ namespace Clang.Tests
         Assert.NotEqual(0, Isolated.Parse("@interface Broken : @end\n", tu => { }));
         Assert.Throws<InvalidOperationException>(() => driver.Run(Isolated.WriteHeader("")));
       });
+      // clang's driver reports a mistyped argument as an error, though the header parses
+      Isolated.Run(() => Assert.NotEqual(0, Isolated.Parse("@interface Fine @end\n", tu => { }, "-fobjc-arcc")));
     }
 
     [Fact]

@@ -7,6 +7,8 @@
 
 #include "clang/AST/ASTContext.h"
 #include "clang/Frontend/ASTUnit.h"
+#include "clang/Frontend/CompilerInvocation.h"
+#include "clang/Frontend/TextDiagnosticPrinter.h"
 #include "clang/Tooling/CompilationDatabase.h"
 #include "clang/Tooling/Tooling.h"
 #include "llvm/Support/raw_ostream.h"
@@ -55,9 +57,17 @@ static int RunClang(MonoObject *driver, MonoArray *args, MonoString *astOutputPa
   }
   std::vector<std::string> sources(arguments.begin() + 1, arguments.begin() + argc);
   tooling::ClangTool tool(*database, sources);
+  // clang's driver reports an error such as an unknown argument only to the tool's consumer, and goes on:
+  // it prints every diagnostic as clang does and counts the errors
+  TextDiagnosticPrinter printer(llvm::errs(), CreateAndPopulateDiagOpts(llvm::makeArrayRef(argv).drop_front(argc + 1)).release());
+  tool.setDiagnosticConsumer(&printer);
 
   std::vector<std::unique_ptr<ASTUnit>> units;
   int result = tool.buildASTs(units);
+  if (printer.getNumErrors() != 0)
+  {
+    result = 1;
+  }
 
   std::string outputPath;
   if (astOutputPath != nullptr)
