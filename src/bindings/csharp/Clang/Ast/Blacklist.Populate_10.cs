@@ -1,5 +1,3 @@
-using System;
-
 namespace Clang.Ast
 {
 	public static partial class Blacklist

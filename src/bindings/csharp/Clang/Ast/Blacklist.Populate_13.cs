@@ -1,5 +1,3 @@
-using Clang.Ast;
-
 namespace Clang.Ast {
 	public static partial class Blacklist {
 		private static void Populate_13 () {

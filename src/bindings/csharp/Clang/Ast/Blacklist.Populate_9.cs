@@ -1,7 +1,5 @@
 namespace Clang.Ast
 {
-    using System.Collections.Concurrent;
-
     public static partial class Blacklist
     {
         static void Populate_9()

@@ -1,6 +1,4 @@
 using System;
-using System.Runtime.InteropServices;
-using System.Security;
 
 #pragma warning disable 1591
 
