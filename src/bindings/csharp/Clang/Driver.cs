@@ -124,8 +124,8 @@ namespace Clang
         {
           var currentDir = new DirectoryInfo(Path.Combine(dir.FullName, "Versions", "Current"));
           if (currentDir.Exists &&
-              realpath(currentDir.FullName, (IntPtr)0) ==
-              realpath(startDir.FullName, (IntPtr)0))
+              realpath(currentDir.FullName, IntPtr.Zero) ==
+              realpath(startDir.FullName, IntPtr.Zero))
           {
             return currentDir.FullName;
           }
