@@ -47,5 +47,5 @@ namespace Clang.Ast
       DeclContextImpl.Accept(this, visitor);
       visitor.VisitEnumDecl(this, VisitKind.Leave);
     }
-  };
+  }
 }
