@@ -44,7 +44,7 @@ namespace Clang.Tests
       Isolated.Run(() =>
       {
         var headers = new[] { Isolated.WriteHeader("@interface First @end\n"), Isolated.WriteHeader("@interface Second @end\n") };
-        Func<string[]> wrappers = () => Directory.GetFiles(Path.GetTempPath(), "tmp*.h");
+        Func<string[]> wrappers = () => Directory.GetFiles(Path.GetTempPath(), "tmp*");
         var before = wrappers();
         var names = new List<string[]>();
         var driver = new Driver { GenerateTopLevelWrapperHeader = true };

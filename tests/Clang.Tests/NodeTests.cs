@@ -188,7 +188,7 @@ namespace Clang.Tests
     {
       Isolated.Run(() =>
       {
-        Isolated.Parse("@interface First @end\n#define DECLARE(name) @interface name @end\n\nDECLARE(Expanded)\n", tu =>
+        Isolated.Parse("@interface First @end\n#define DECLARE(name) @interface name @end\n\nDECLARE(Expanded)\n#line 1 \"\\377\\376.h\"\n@interface Renamed @end\n", tu =>
         {
           var first = tu.Decls<ObjCInterfaceDecl>().Single(decl => decl.Name == "First");
           Assert.Equal("Test.h", Path.GetFileName(first.PresumedLoc.FileName));
@@ -203,6 +203,10 @@ namespace Clang.Tests
           PresumedLoc none;
           Assert.False(implicitDecl.SourceLocation.IsValid);
           Assert.False(implicitDecl.TryGetPresumedLoc(out none));
+
+          var renamed = tu.Decls<ObjCInterfaceDecl>().Single(decl => decl.Name == "Renamed");
+          Assert.True(renamed.SourceLocation.IsFileID);
+          Assert.False(renamed.TryGetPresumedLoc(out none));
         });
       });
     }

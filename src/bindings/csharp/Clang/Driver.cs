@@ -65,7 +65,9 @@ namespace Clang
       if (GenerateTopLevelWrapperHeader && inputFiles.Length > 1)
       {
         usesTopLevelWrapperHeader = true;
-        string tempFile = Path.ChangeExtension(Path.GetTempFileName(), "h");
+        string tempName = Path.GetTempFileName();
+        string tempFile = Path.ChangeExtension(tempName, "h");
+        File.Delete(tempName);
         using (StreamWriter topLevelWrapperHeader = new StreamWriter(tempFile))
         {
           foreach (string inputFile in inputFiles)

@@ -168,6 +168,7 @@ namespace Clang.Ast
         {
           return true;
         }
+        break;
       }
       while (location.IsValid);
       presumedLoc = new PresumedLoc();
